@@ -1442,7 +1442,7 @@ namespace mrmodreq_
             }
             catch (Exception exc)
             {
-                FillMessageObject("mrmodrefdocadl : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("mrmodrefdocadl : PreProcess2()", "ILBO0012", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1456,7 +1456,7 @@ namespace mrmodreq_
             }
             catch (Exception exc)
             {
-                FillMessageObject("mrmodrefdocadl : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("mrmodrefdocadl : PreProcess2()", "ILBO0012", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1551,7 +1551,7 @@ namespace mrmodreq_
             }
             catch (Exception exc)
             {
-                FillMessageObject("mrmodrefdocadl : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("mrmodrefdocadl : PreProcess3()", "ILBO0013", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1565,7 +1565,7 @@ namespace mrmodreq_
             }
             catch (Exception exc)
             {
-                FillMessageObject("mrmodrefdocadl : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("mrmodrefdocadl : PreProcess3()", "ILBO0013", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }

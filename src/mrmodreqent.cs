@@ -1442,7 +1442,7 @@ namespace mrmodreq_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mrmodreqent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mrmodreqent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1457,7 +1457,7 @@ namespace mrmodreq_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mrmodreqent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mrmodreqent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1561,7 +1561,7 @@ namespace mrmodreq_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mrmodreqent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mrmodreqent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1576,7 +1576,7 @@ namespace mrmodreq_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mrmodreqent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mrmodreqent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }

@@ -1501,8 +1501,8 @@ using System.Web;
              }
 
              /// <summary>
-             /// The After_ExecuteService callouts of PreProcess2 and PreProcess3 log under the
-             /// PreProcess1 label and code ILBO0011.
+             /// The After_ExecuteService callouts of PreProcess2 and PreProcess3 log under their own
+             /// labels and codes, ILBO0012 and ILBO0013.
              /// </summary>
              public bool PreProcess2_After_ExecuteService(ref Dictionary<String, Object> htContextItems)
              {
@@ -1513,7 +1513,7 @@ using System.Web;
                  }
                  catch (Exception ex)
                  {
-                     FillMessageObject("mrmodreqmain : PreProcess1()", "ILBO0011", ex.Message);
+                     FillMessageObject("mrmodreqmain : PreProcess2()", "ILBO0012", ex.Message);
                      throw new Exception(ex.Message, ex);
                  }
 
@@ -1528,7 +1528,7 @@ using System.Web;
                  }
                  catch (Exception ex)
                  {
-                     FillMessageObject("mrmodreqmain : PreProcess1()", "ILBO0011", ex.Message);
+                     FillMessageObject("mrmodreqmain : PreProcess2()", "ILBO0012", ex.Message);
                      throw new Exception(ex.Message, ex);
                  }
 
@@ -1633,7 +1633,7 @@ using System.Web;
                  }
                  catch (Exception ex)
                  {
-                     FillMessageObject("mrmodreqmain : PreProcess1()", "ILBO0011", ex.Message);
+                     FillMessageObject("mrmodreqmain : PreProcess3()", "ILBO0013", ex.Message);
                      throw new Exception(ex.Message, ex);
                  }
 
@@ -1648,7 +1648,7 @@ using System.Web;
                  }
                  catch (Exception ex)
                  {
-                     FillMessageObject("mrmodreqmain : PreProcess1()", "ILBO0011", ex.Message);
+                     FillMessageObject("mrmodreqmain : PreProcess3()", "ILBO0013", ex.Message);
                      throw new Exception(ex.Message, ex);
                  }
 
