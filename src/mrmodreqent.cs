@@ -25,8 +25,7 @@ namespace mrmodreq_
         {
             try
             {
-                IControl obj = null;
-                return obj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -87,8 +86,7 @@ namespace mrmodreq_
         {
             try
             {
-                IGlobalVariable oGV = null;
-                return oGV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -643,8 +641,7 @@ namespace mrmodreq_
         {
             try
             {
-                IControl obj = null;
-                return obj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -659,8 +656,7 @@ namespace mrmodreq_
         {
             try
             {
-                IControl obj = null;
-                return obj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -673,8 +669,7 @@ namespace mrmodreq_
         {
             try
             {
-                IControl obj = null;
-                return obj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -688,8 +683,7 @@ namespace mrmodreq_
         {
             try
             {
-                IControl obj = null;
-                return obj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -702,8 +696,7 @@ namespace mrmodreq_
         {
             try
             {
-                IControl obj = null;
-                return obj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -717,8 +710,7 @@ namespace mrmodreq_
         {
             try
             {
-                IControl obj = null;
-                return obj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -990,8 +982,7 @@ namespace mrmodreq_
         {
             try
             {
-                IGlobalVariable oGV = null;
-                return oGV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1004,8 +995,7 @@ namespace mrmodreq_
         {
             try
             {
-                IGlobalVariable oGV = null;
-                return oGV;
+                return null;
             }
             catch (Exception ex)
             {
