@@ -63,7 +63,6 @@ namespace mrmodreq_
         {
             try
             {
-                return;
             }
             catch (Exception exc)
             {
@@ -215,7 +214,6 @@ namespace mrmodreq_
         {
             try
             {
-                return;
             }
             catch (Exception exc)
             {
@@ -227,7 +225,6 @@ namespace mrmodreq_
         {
             try
             {
-                return;
             }
             catch (Exception exc)
             {
@@ -253,7 +250,6 @@ namespace mrmodreq_
         {
             try
             {
-                return;
             }
             catch (Exception exc)
             {
