@@ -2150,7 +2150,7 @@ using System.Web;
                 }
              }
 
-             #region Constructor Template
+             #region methods implemented for Async calls
              /// <summary>
              /// These async PerformTask and ExecuteService callouts are expression-bodied stubs
              /// with no try/catch. They always return true and never log.
